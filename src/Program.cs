@@ -4,7 +4,7 @@ namespace LightController {
     internal class Program {
         private static void Main(string[] args) {
             var baseUrl = System.Configuration.ConfigurationManager.AppSettings["base"];
-            var connection = new SignalR.Client.Hubs.HubConnection(baseUrl);
+            var connection = new HubConnection(baseUrl);
             var chat = connection.CreateProxy("relayCommands");
             var x10Service = new X10Service();
             chat.On<string, string>("executeCommand", (housecode, command) =>
