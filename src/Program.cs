@@ -5,21 +5,21 @@ namespace LightController {
         private static void Main(string[] args) {
             var baseUrl = System.Configuration.ConfigurationManager.AppSettings["base"];
             var connection = new HubConnection(baseUrl);
-            var chat = connection.CreateProxy("relayCommands");
+            var hub = connection.CreateProxy("relayCommands");
             var x10Service = new X10Service();
-            chat.On<string, string>("executeCommand", (housecode, command) =>
+            hub.On<string, string>("executeCommand", (housecode, command) =>
             {
                 Console.WriteLine(housecode + " " + command);
                 try
                 {
                     x10Service.SendX10Command(command, housecode);
-                    chat.Invoke("commandSent", housecode, command);
+                    hub.Invoke("commandSent", housecode, command);
                 }
                 catch (Exception ex)
                 {
                     // Failures reuse commandSent, with "error" as house code and the exception
                     // message as command.
-                    chat.Invoke("commandSent", "error", ex.Message);
+                    hub.Invoke("commandSent", "error", ex.Message);
                 }
             });
             // A failed start throws here, ending the program.
